@@ -20,8 +20,7 @@ namespace ModulTest
             int b = 10;
             int c = 18;
 
-            // Expected and actual are swapped here, so a failure message will show them reversed.
-            Assert.AreEqual(program.Sum(a, b), c);
+            Assert.AreEqual(c, program.Sum(a, b));
         }
     }
 }
