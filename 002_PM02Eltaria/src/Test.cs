@@ -11,18 +11,18 @@ namespace PM_02_Eltaria
             StreamReader FileIn = new StreamReader("Vvod.csv");
             while (!FileIn.EndOfStream)
             {
-                // Each read overwrites s, so only the last line survives; s stays null for an
+                // Each row read is added to s with its line break; s stays null for an
                 // empty file.
-                s = FileIn.ReadLine();
-                Console.WriteLine(s);
+                string line = FileIn.ReadLine();
+                Console.WriteLine(line);
+                s += line + Environment.NewLine;
             }
             FileIn.Close();
         }
 
         public void Vivod()
         {
-            string[] Vivod = { s };
-            File.WriteAllLines("Vivod.txt", Vivod);
+            File.WriteAllText("Vivod.txt", s);
         }
     }
 }
