@@ -8,10 +8,10 @@ namespace PM_02_Eltaria
     {
         static void Main(string[] args)
         {
-            Test program = new Test();
-            program.Vvod();
+            Test test = new Test();
+            test.Vvod();
             // Runs after Vvod, which sets the line this saves.
-            program.Vivod();
+            test.Vivod();
 
             TextWriterTraceListener[] NewList = new TextWriterTraceListener[1] { new TextWriterTraceListener("Debug.txt") };
             Debug.Listeners.AddRange(NewList);
